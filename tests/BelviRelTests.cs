@@ -356,10 +356,14 @@ namespace BelviRel.Tests
             return f;
         }
 
+        /// <summary>
+        /// The program's Settings class, internal to it.
+        /// </summary>
+        private static readonly Type _Settings = typeof(Form1).Assembly.GetType("BelviRel.Properties.Settings");
+
         private static ApplicationSettingsBase Ajustes()
         {
-            Type t = typeof(Form1).Assembly.GetType("BelviRel.Properties.Settings");
-            return (ApplicationSettingsBase)t.GetProperty("Default").GetValue(null, null);
+            return (ApplicationSettingsBase)_Settings.GetProperty("Default").GetValue(null, null);
         }
 
         /// <summary>
@@ -367,8 +371,7 @@ namespace BelviRel.Tests
         /// </summary>
         private static object Guardado(string nombre)
         {
-            Type t = typeof(Form1).Assembly.GetType("BelviRel.Properties.Settings");
-            return ((ApplicationSettingsBase)Activator.CreateInstance(t, true))[nombre];
+            return ((ApplicationSettingsBase)Activator.CreateInstance(_Settings, true))[nombre];
         }
 
         private static T Campo<T>(object o, string nombre)
