@@ -91,7 +91,7 @@ namespace BelviRel {
         #region Manager
 
         /// <summary>
-        /// The receive thread starts here, so data can arrive before any event handler is attached.
+        /// The receive thread is created here and started by Start, once the event handlers are attached.
         /// With pause set, the idle timeout never ends the connection.
         /// </summary>
         public clClientMng(int aid, Socket soc, int timeout, bool pause)
@@ -103,6 +103,10 @@ namespace BelviRel {
             _netStream = new System.Net.Sockets.NetworkStream(_Socket);
 
             _wRec = new System.Threading.Thread(new System.Threading.ThreadStart(this._Recs));
+        }
+
+        public void Start()
+        {
             _wRec.Start();
         }
 

@@ -186,6 +186,7 @@ namespace BelviRel
                 oCliMng.Disconnected += new DisconnectedEventHandler(_ClientDisconnected);
 
                 _Clients.Add(oCliMng);
+                oCliMng.Start();
             }
             catch (Exception ex)
             {

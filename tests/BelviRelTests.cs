@@ -466,6 +466,9 @@ namespace BelviRel.Tests
             TcpClient c = Conecta(puerto, ms);
             if (c == null) return false;
             c.Close();
+            // As in Conecta: a stop while the listener is still taking the connection is not
+            // what the callers test.
+            Espera(300);
             return true;
         }
 
