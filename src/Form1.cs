@@ -54,12 +54,12 @@ namespace BelviRel
             if (loSrv == null) return;
             if (loSrv.DETENIENDO) return;
             mCfgForm.LedRec(true);
-            notifyIcon1.Icon = Resources.weight_on_a;
+            mCfgForm.Invoke((MethodInvoker)delegate { notifyIcon1.Icon = Resources.weight_on_a; });
             // The icon and LED stay in their active state for 50 ms so a flash is visible; this
             // blocks whichever thread raised the event for that time.
             System.Threading.Thread.Sleep(50);
             mCfgForm.LedRec(false);
-            notifyIcon1.Icon = Resources.weight_on;
+            mCfgForm.Invoke((MethodInvoker)delegate { notifyIcon1.Icon = Resources.weight_on; });
             mCfgForm.LastRec(e.Data);
         }
 
@@ -69,10 +69,10 @@ namespace BelviRel
             if (loSrv == null) return;
             if (loSrv.DETENIENDO) return;
             mCfgForm.LedSend(true);
-            notifyIcon1.Icon = Resources.weight_on_a;
+            mCfgForm.Invoke((MethodInvoker)delegate { notifyIcon1.Icon = Resources.weight_on_a; });
             System.Threading.Thread.Sleep(50);
             mCfgForm.LedSend(false);
-            notifyIcon1.Icon = Resources.weight_on;
+            mCfgForm.Invoke((MethodInvoker)delegate { notifyIcon1.Icon = Resources.weight_on; });
             mCfgForm.LastSend(e.Data);
         }
 

@@ -74,7 +74,6 @@ namespace BelviRel
             }
             catch
             {
-                _Semaphor.Release();
                 return _CounterId;
             }
         }

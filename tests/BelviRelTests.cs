@@ -72,7 +72,8 @@ namespace BelviRel.Tests
             try
             {
                 Assert.IsTrue(clEstado.Iniciado);
-                Assert.IsTrue(Acepta(_Puerto, 3000));
+                using (TcpClient c = Conecta())
+                    Assert.AreNotEqual("", Pide(c, "ki\r\n", 2000));
             }
             finally
             {
@@ -466,9 +467,6 @@ namespace BelviRel.Tests
             TcpClient c = Conecta(puerto, ms);
             if (c == null) return false;
             c.Close();
-            // As in Conecta: a stop while the listener is still taking the connection is not
-            // what the callers test.
-            Espera(300);
             return true;
         }
 
