@@ -123,12 +123,14 @@ namespace BelviRel {
         }
                 
         /// <summary>
-        /// Probes with a zero-byte non-blocking send. Any socket error, including a would-block,
-        /// counts as disconnected.
+        /// Probes with a zero-byte non-blocking send. A would-block, a full send buffer, still
+        /// counts as connected; any other socket error as disconnected.
         /// </summary>
         public bool IsConnected()
         {
             bool blockingState = _Socket.Blocking;
+            // Held while the socket is non-blocking, so a send thread does not write then.
+            System.Threading.Monitor.Enter(_Socket);
             try
             {
                 byte[] tmp = new byte[1];
@@ -142,7 +144,7 @@ namespace BelviRel {
                 // 10035 == WSAEWOULDBLOCK
                 if (e.NativeErrorCode.Equals(10035))
                 {
-                    return (false);
+                    return (true);
                 }
                 else
                 {
@@ -153,6 +155,7 @@ namespace BelviRel {
             {
                 // Restores the caller's blocking mode even when the probe throws.
                 _Socket.Blocking = blockingState;
+                System.Threading.Monitor.Exit(_Socket);
             }
         }
 
@@ -173,7 +176,8 @@ namespace BelviRel {
                         do
                         {
                             // Read blocks until data arrives, and returns 0 once the peer closes.
-                            // The empty result then falls through to the timeout path.
+                            // The empty result then ends the loop: by the timeout path, or after
+                            // _TimeOut in pause mode.
                             readchars = _netStream.Read(dataBytes, 0, dataBytes.Length);
                             // ASCII decoding turns bytes above 127 into '?'.
                             data.AppendFormat("{0}", System.Text.Encoding.ASCII.GetString(dataBytes, 0, readchars));
@@ -197,6 +201,8 @@ namespace BelviRel {
                             if (PAUSA)
                             {
                                 System.Threading.Thread.Sleep(_TimeOut);
+                                // Read gave no bytes, so the peer has closed the connection.
+                                break;
                             }
                             else
                             {
@@ -247,7 +253,7 @@ namespace BelviRel {
                     // A null payload is sent as zero bytes but still logged and reported.
                     if (data == null) { data = ""; }
                     Byte[] sendBytes = System.Text.Encoding.ASCII.GetBytes(data);
-                    this._netStream.Write(sendBytes, 0, sendBytes.Length);
+                    lock (_Socket) this._netStream.Write(sendBytes, 0, sendBytes.Length);
                     DateTime d = System.DateTime.Now;
                     clEstado.LogSrv(ID, "Send " + sendBytes.Length.ToString() + " bytes", d);
                     clEstado.LogDialog(ID, "Send:", data, d);
@@ -285,12 +291,17 @@ namespace BelviRel {
                 }
                 else
                 {
+                    // Closed here too, since a failed read or send has already cleared Connected.
+                    if (_Socket != null) _Socket.Close();
                     clEstado.LogSrv(ID, "Cliente desconectado.", System.DateTime.Now);
                 }
                 return true;
             }
             catch (System.Exception)
             { 
+                // A reset peer makes RemoteEndPoint or Shutdown throw; the socket is closed all the
+                // same.
+                if (_Socket != null) _Socket.Close();
                 return false;
             }
         }

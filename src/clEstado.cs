@@ -100,7 +100,6 @@ namespace BelviRel
       if (!System.IO.Directory.Exists(path))
         System.IO.Directory.CreateDirectory(path);
 
-      StreamWriter sw = new StreamWriter(path + f, true);
       // Escaping line breaks and tabs keeps each entry on one physical line, for example "a\nb" is
       // written as "a$0Ab".
       txt = txt.Replace("\n", "$0A");
@@ -120,6 +119,8 @@ namespace BelviRel
       dt.ToString("HH:mm:ss fff"),
       txt,
       com);
+      // Opened only once the line is built, so a failure above leaves no file open.
+      StreamWriter sw = new StreamWriter(path + f, true);
       sw.WriteLine("{0}", mensaje);
       sw.Close();
       }

@@ -154,8 +154,12 @@ namespace BelviRel
                     ManagerSolicitudes(_sokListener.Accept());
                 }
             }
-            catch (SocketException)
+            catch (SocketException ex)
             {
+                // Closing the socket in FinServicio also ends here; any other failure, such as a
+                // port already in use, is logged and the socket closed.
+                if (!DETENIENDO) clEstado.LogSrvErr(ID, "Fallo en srv. escucha", ex.Message, DateTime.Now);
+                if (_sokListener != null) _sokListener.Close();
             }
             catch (ThreadAbortException)
             {
@@ -170,9 +174,8 @@ namespace BelviRel
         private void ManagerSolicitudes(Socket soc)
         {
             int iID = GetID();
-            // Once 200 clients are registered, the new socket is neither registered nor closed
-            // here.
-            if (_Clients.Count > 199) return;
+            // Once 200 clients are registered, the new socket is closed unregistered.
+            if (_Clients.Count > 199) { soc.Close(); return; }
             try
             {
                 int idlog = this.ID;
@@ -184,7 +187,11 @@ namespace BelviRel
                 oCliMng.DataSent += new DataSentEventHandler(_Send);
                 oCliMng.Disconnected += new DisconnectedEventHandler(_ClientDisconnected);
 
+                // Under the lock, because FinServicio and _ClientDisconnected change the list from
+                // other threads.
+                _Semaphor.WaitOne();
                 _Clients.Add(oCliMng);
+                _Semaphor.Release();
                 oCliMng.Start();
             }
             catch (Exception ex)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Net;
@@ -60,6 +61,22 @@ namespace BelviRel.Tests
             Assert.IsFalse(Item("detenerToolStripMenuItem1").Enabled);
             Assert.IsFalse(Acepta(_Puerto, 0));
             StringAssert.EndsWith("Servicio detenido", Campo<NotifyIcon>(_Form1, "notifyIcon1").Text);
+
+            // A port already taken is written to the service log, even with the log off.
+            string log = Path.Combine(Application.StartupPath, "Log", "Logsrv_" + DateTime.Now.ToString("yyMMdd") + ".txt");
+            File.Delete(log);
+            TcpListener otro = new TcpListener(IPAddress.Any, _Puerto);
+            otro.Start();
+            try
+            {
+                Pulsa("iniciarToolStripMenuItem1");
+                Espera(500);
+                StringAssert.Contains("Fallo en srv. escucha", File.ReadAllText(log));
+            }
+            finally
+            {
+                otro.Stop();
+            }
         }
 
         [Test]
@@ -186,6 +203,7 @@ namespace BelviRel.Tests
         [Test]
         public void CeroYBorrarTaraConDosClientesDanError()
         {
+            Campo<ComboBox>(_Form2, "cModoEnvio").SelectedIndex = (int)ModoEnvio.Continuo;
             Pulsa("iniciarToolStripMenuItem1");
             _Form2.ValorPeso(7M);
             clEstado.Tara = 1M;
@@ -197,6 +215,24 @@ namespace BelviRel.Tests
             }
             Assert.AreEqual(7M, clEstado.Peso);
             Assert.AreEqual(1M, clEstado.Tara);
+
+            // A client that resets before its reply goes out has its socket closed all the same.
+            clClientMng ido;
+            using (TcpClient c = Conecta())
+            {
+                List<clClientMng> clientes = Campo<List<clClientMng>>(Campo<clSrv>(_Form1, "loSrv"), "_Clients");
+                ido = clientes[clientes.Count - 1];
+                c.Client.LingerState = new LingerOption(true, 0);
+                byte[] b = Encoding.ASCII.GetBytes("ki\r\n");
+                c.GetStream().Write(b, 0, b.Length);
+            }
+            Espera(3000);
+            Assert.Throws<ObjectDisposedException>(delegate { int n = ido.ClientSocket.Available; });
+
+            // Once the others have closed, in continuous mode too, one client may zero the weight.
+            using (TcpClient c = Conecta())
+                Assert.AreEqual("", Pide(c, "k0\r\n", 1000));
+            Assert.AreEqual(0M, clEstado.Peso);
         }
 
         [Test]

@@ -52,6 +52,9 @@ namespace Peltavia.QC.Notif.Pre
       // under integer division.
       RectangleF lRectangleF = new RectangleF(0, this.Height/2 - this.Font.Height/2, this.Width, this.Height);
       e.Graphics.DrawString(this.Text, this.Font, lSolidBrush, lRectangleF);
+      lGradientBrush.Dispose();
+      lSolidBrush.Dispose();
+      lStringFormat.Dispose();
       }
     }
   }
