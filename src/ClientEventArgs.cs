@@ -17,7 +17,7 @@ namespace BelviRel {
         {
             get
             {
-                return (((IPEndPoint)_Socket.RemoteEndPoint)).Address;
+                return ((IPEndPoint)_Socket.RemoteEndPoint).Address;
             }
         }
 
@@ -25,7 +25,7 @@ namespace BelviRel {
         {
             get
             {
-                return (((IPEndPoint)_Socket.RemoteEndPoint)).Port;
+                return ((IPEndPoint)_Socket.RemoteEndPoint).Port;
             }
         }
 
@@ -180,7 +180,7 @@ namespace BelviRel {
                             // _TimeOut in pause mode.
                             readchars = _netStream.Read(dataBytes, 0, dataBytes.Length);
                             // ASCII decoding turns bytes above 127 into '?'.
-                            data.AppendFormat("{0}", System.Text.Encoding.ASCII.GetString(dataBytes, 0, readchars));
+                            data.Append(System.Text.Encoding.ASCII.GetString(dataBytes, 0, readchars));
                             readed += readchars;
                         }
                         while (_netStream.DataAvailable);
@@ -283,7 +283,7 @@ namespace BelviRel {
             {
                 if ((_Socket != null) && (_Socket.Connected))
                 {
-                    clEstado.LogSrv(ID, "Cliente desconectado: " + System.Net.IPAddress.Parse(((System.Net.IPEndPoint)_Socket.RemoteEndPoint).Address.ToString()), System.DateTime.Now);
+                    clEstado.LogSrv(ID, "Cliente desconectado: " + ((IPEndPoint)_Socket.RemoteEndPoint).Address, System.DateTime.Now);
                     
                     // Shutdown before Close lets pending data flush in both directions.
                     _Socket.Shutdown(SocketShutdown.Both);

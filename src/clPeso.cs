@@ -51,7 +51,7 @@ namespace BelviRel
         {
             _Props = (Properties.Settings)props;
 
-            _Tara = (decimal)0;
+            _Tara = 0;
             _PesoMin = _Props.PesoMin;
             _PesoMax = _Props.PesoMax;
             _Precision = _Props.Precision;
@@ -87,7 +87,7 @@ namespace BelviRel
             }
 
             int min;
-            if (_Tara == (decimal)0)
+            if (_Tara == 0)
             {
                 min = (int)decimal.Truncate(_PesoMin * mult);
             }
@@ -100,10 +100,10 @@ namespace BelviRel
             int max = (int)decimal.Truncate(_PesoMax * mult);
 
             // Throws when min is greater than max, for example when the tare exceeds PesoMax.
-            int peso = rnd.Next((Int32)min, (Int32)max);
+            int peso = rnd.Next(min, max);
 
             int tara = (int)decimal.Truncate(_Tara * mult);
-            int pesoneto = (int)(peso - tara);
+            int pesoneto = peso - tara;
 
             return decimal.Divide(pesoneto, mult);
         }
@@ -114,10 +114,9 @@ namespace BelviRel
         /// </summary>
         public string EjemploRespuesta(string PreBruto, string PreNeto, string PreEstable, string SufPeso, string SufFin, string CarDec, int NCarPeso)
         {
-            string sresp = "";
             decimal p = 12.331233223M;
 
-            sresp = Formato(p, (PreNeto != "" ? PreNeto : PreBruto), PreEstable, SufPeso, SufFin, CarDec, NCarPeso);
+            string sresp = Formato(p, (PreNeto != "" ? PreNeto : PreBruto), PreEstable, SufPeso, SufFin, CarDec, NCarPeso);
             return this.DecodeASCII(sresp);
         }
 
@@ -125,10 +124,9 @@ namespace BelviRel
         {
             string Data = "";
 
-            decimal pesotmp = Cant;
             // Rounds to the configured number of decimals before the integer part is measured for
             // padding.
-            pesotmp = decimal.Round(pesotmp, _Precision);
+            decimal pesotmp = decimal.Round(Cant, _Precision);
 
             int pesoent = (int)decimal.Truncate(pesotmp);
             string pesoresp = pesotmp.ToString();
@@ -174,19 +172,12 @@ namespace BelviRel
         /// </summary>
         public string Respuesta(decimal Peso, decimal Tara, bool ESTABLE)
         {
-            return Respuesta(Peso, (Tara > (decimal)0 ? _PrefijoNeto : _PrefijoBruto), (ESTABLE ? _PrefijoEstable : ""), _SufijoPeso, _SufijoFinal, _CaracterDec, _NCarPeso);
+            return Respuesta(Peso, (Tara > 0 ? _PrefijoNeto : _PrefijoBruto), (ESTABLE ? _PrefijoEstable : ""), _SufijoPeso, _SufijoFinal, _CaracterDec, _NCarPeso);
         }
 
         public string Respuesta(decimal PesoN, string PrePeso, string PreEstable, string SufPeso, string SufFin, string CarDec, int NCarPeso)
         {
-            string Data = "";
-
-            decimal Peso;
-
-            Peso = PesoN;
-            Data = Formato(Peso, PrePeso, PreEstable, SufPeso, SufFin, CarDec, NCarPeso);
-
-            return Data;
+            return Formato(PesoN, PrePeso, PreEstable, SufPeso, SufFin, CarDec, NCarPeso);
         }
 
         /// <summary>

@@ -178,8 +178,7 @@ namespace BelviRel
             if (_Clients.Count > 199) { soc.Close(); return; }
             try
             {
-                int idlog = this.ID;
-                clEstado.LogSrv(idlog, "Agregando cliente (" + iID + ") From: " + IPAddress.Parse(((IPEndPoint)soc.RemoteEndPoint).Address.ToString()), DateTime.Now);
+                clEstado.LogSrv(ID, "Agregando cliente (" + iID + ") From: " + ((IPEndPoint)soc.RemoteEndPoint).Address, DateTime.Now);
 
                 // 2000 is passed to each client manager together with the continuous-mode flag.
                 clClientMng oCliMng = new clClientMng(iID, soc, 2000, CONTINUO);
@@ -257,14 +256,12 @@ namespace BelviRel
             // earlier one.
             if (data.Length <= 0) return s;
 
-            String p = "";
-            p = _Peso.DecodeASCII(_Props.DiaPesoEstable) + _Peso.DecodeASCII(_Props.DiaPrefijoFinal);
+            String p = _Peso.DecodeASCII(_Props.DiaPesoEstable) + _Peso.DecodeASCII(_Props.DiaPrefijoFinal);
             if (data.StartsWith(p))
             {
 
                 Decimal w = 0;
-                TimeSpan end;
-                end = new TimeSpan(DateTime.Now.Ticks);
+                TimeSpan end = new TimeSpan(DateTime.Now.Ticks);
                 double fin; TimeSpan finini;
                 // Busy-waits up to 3000 ms for the scale to report stability; if it never does,
                 // weight 0 is sent and flagged unstable.
@@ -291,9 +288,6 @@ namespace BelviRel
             p = _Peso.DecodeASCII(_Props.DiaPesoInestable) + _Peso.DecodeASCII(_Props.DiaPrefijoFinal);
             if (data.StartsWith(p))
             {
-
-                TimeSpan end = new TimeSpan(DateTime.Now.Ticks);
-              
                 // Unstable request: returns the current weight at once with its real stability
                 // flag.
                 s = _Peso.Respuesta(clEstado.Peso, clEstado.Tara, clEstado.ESTABLE);
@@ -304,9 +298,6 @@ namespace BelviRel
             p = _Peso.DecodeASCII(_Props.DiaPesoBruto) + _Peso.DecodeASCII(_Props.DiaPrefijoFinal);
             if (data.StartsWith(p))
             {
-
-                TimeSpan end = new TimeSpan(DateTime.Now.Ticks);
-
                 // Gross weight is net plus tare, sent with a tare of 0; for example a net of 12.5
                 // and a tare of 0.5 give 13.0.
                 s = _Peso.Respuesta(clEstado.Peso + clEstado.Tara, 0, clEstado.ESTABLE);

@@ -47,14 +47,12 @@ namespace Peltavia.QC.Notif.Pre
       e.Graphics.FillRectangle(lGradientBrush, tRec);
 
       SolidBrush lSolidBrush = new SolidBrush(this.ForeColor);
-      StringFormat lStringFormat = new StringFormat();
       // Centres one line of text vertically: with Height 12 and a font height of 13, y = 6 - 6 = 0
       // under integer division.
       RectangleF lRectangleF = new RectangleF(0, this.Height/2 - this.Font.Height/2, this.Width, this.Height);
       e.Graphics.DrawString(this.Text, this.Font, lSolidBrush, lRectangleF);
       lGradientBrush.Dispose();
       lSolidBrush.Dispose();
-      lStringFormat.Dispose();
       }
     }
   }
