@@ -74,7 +74,7 @@ namespace BelviRel {
 
         #endregion
 
-        #region Eventsss
+        #region Events
 
         public event DisconnectedEventHandler Disconnected;
 

@@ -10,7 +10,7 @@ namespace BelviRel
     public partial class Form1 : System.Windows.Forms.Form
     {
 
-        #region Variables y eventos de fuerzo
+        #region Variables
 
         private Form2 mCfgForm;
         private clSrv loSrv;
@@ -22,7 +22,7 @@ namespace BelviRel
 
        
 
-        #region Archivo de propiedades
+        #region Carga y eventos
 
 
         public Form1()

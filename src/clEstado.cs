@@ -7,7 +7,7 @@ namespace BelviRel
   {
   public class clEstado
     {
-    #region Imperio
+    #region Estado
     public static int VerDatos = 2;
     public static bool Iniciado = false;
     public static decimal Peso = 0;

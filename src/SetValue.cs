@@ -1,7 +1,7 @@
 namespace BelviRel
 {
     /// <summary>
-    /// Callback carrying a decimal progress value; the range is set by each caller.
+    /// Callback carrying a decimal value, such as a weight; its meaning is set by each caller.
     /// </summary>
     public delegate void SetValue(decimal e);
 }
