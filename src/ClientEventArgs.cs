@@ -287,22 +287,22 @@ namespace BelviRel {
                     
                     // Shutdown before Close lets pending data flush in both directions.
                     _Socket.Shutdown(SocketShutdown.Both);
-                    _Socket.Close();
                 }
                 else
                 {
-                    // Closed here too, since a failed read or send has already cleared Connected.
-                    if (_Socket != null) _Socket.Close();
                     clEstado.LogSrv(ID, "Cliente desconectado.", System.DateTime.Now);
                 }
                 return true;
             }
             catch (System.Exception)
             { 
-                // A reset peer makes RemoteEndPoint or Shutdown throw; the socket is closed all the
-                // same.
-                if (_Socket != null) _Socket.Close();
                 return false;
+            }
+            finally
+            {
+                // Closed on every path: a failed read or send has already cleared Connected, and a
+                // reset peer makes RemoteEndPoint or Shutdown throw.
+                if (_Socket != null) _Socket.Close();
             }
         }
 
